@@ -34,6 +34,7 @@ namespace JALBEREX.UZ {
 
         /* Перезагрузка списка устройств */
         public void AddedDevicesList() {
+            ExtraDeviceData.CurrentDeviceList = 0;
             if (File.Exists(DefValConn.DefaultDevicePath)) {
                 using (StreamReader sr = File.OpenText(DefValConn.DefaultDevicePath)) {
                     int count = 0;
@@ -42,9 +43,8 @@ namespace JALBEREX.UZ {
                     // throws IndexOutOfRangeException. The subitem order here must match the
                     // columns No, name, address, status, URL.
                     while ((s = sr.ReadLine()) != null) {
-                        // The count is the one-based display number only and is not written back.
-                        // CurrentDeviceList is set only inside the loop, so a missing or empty
-                        // file leaves its previous value.
+                        // The count is the one-based display number. CurrentDeviceList starts at 0
+                        // above, so a missing or empty file counts no devices.
                         count++;
                         string getLine = s.ToString();
                         string[] deviceConnectionProtocol = getLine.Split('|');
