@@ -308,6 +308,7 @@ namespace JALBEREX.UZ {
             if (checkFileReport.Checked) {
                 registryKey.SetValue("CHECK_REPORT_FILE", checkFileReport.Checked ? true : false);
                 registryKey.SetValue("CHECK_REPORT_FILE_PATH", txtFileReport.Text);
+                ExtraDeviceData.ReportFilePathInfo = txtFileReport.Text;
                 DeviceData.CreateReportFilder(txtFileReport.Text);
             } else {
                 registryKey.SetValue("CHECK_REPORT_FILE", checkFileReport.Checked ? true : false);

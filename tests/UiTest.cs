@@ -12,7 +12,7 @@ using NUnit.Framework;
 
 namespace JALBEREX.UZ.Tests {
     /// <summary>
-    /// Each test starts as a fresh program would: an empty data folder that is also the working
+    /// Each test starts as a fresh program would: an empty data folder inside an empty working
     /// folder, no saved settings, and the shared device state at its initial values. Message boxes
     /// are answered on a timer, "Yes" where there is one, and recorded as "caption|message".
     /// </summary>
@@ -24,10 +24,11 @@ namespace JALBEREX.UZ.Tests {
 
         [SetUp]
         public void SetUp() {
-            dir = Path.Combine(Path.GetTempPath(), "lorbetro-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            string work = Path.Combine(Path.GetTempPath(), "lorbetro-" + Guid.NewGuid().ToString("N"));
+            dir = Path.Combine(work, "data") + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(dir);
-            Environment.CurrentDirectory = dir;
-            typeof(ExtraDeviceData).TypeInitializer.Invoke(null, null);
+            Environment.CurrentDirectory = work;
+            ResetDeviceState();
             DefValConn.AppDefPath = dir;
             DefValConn.DefaultDevicePath = dir + "devices.txt";
             DefValConn.DefaultDeviceLogPath = dir + "Device_logs";
@@ -43,6 +44,13 @@ namespace JALBEREX.UZ.Tests {
             answerer.Stop();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
+        }
+
+        /* The shared device state as a new process has it */
+        protected static void ResetDeviceState() {
+            foreach (PropertyInfo property in typeof(ExtraDeviceData).GetProperties())
+                property.SetValue(null, null);
+            typeof(ExtraDeviceData).TypeInitializer.Invoke(null, null);
         }
 
         private void AnswerBoxes(object sender, EventArgs e) {

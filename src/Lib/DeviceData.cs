@@ -168,9 +168,9 @@ namespace JALBEREX.UZ.Lib
         //Save file report
         public static void SaveReportPLU(string msg)
         {
-            // ReportFilePathInfo must be set before the first call; each message becomes one
-            // appended line.
-            string filePath = ExtraDeviceData.ReportFilePathInfo;
+            // ReportFilePathInfo must be set before the first call. Like CreateReportFilder and the
+            // journal, it is a name inside AppDefPath; each message becomes one appended line.
+            string filePath = DefValConn.AppDefPath + ExtraDeviceData.ReportFilePathInfo;
 
             try
             {
