@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -28,6 +29,7 @@ namespace JALBEREX.UZ.Tests {
         [Test]
         public void ClosingHidesToTheTrayUntilItsIconIsDoubleClicked() {
             Main main = Start();
+            Assert.IsTrue(Directory.Exists(dir));
             main.Close();
             Pump();
             Assert.IsFalse(main.Visible);

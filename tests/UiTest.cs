@@ -12,7 +12,7 @@ using NUnit.Framework;
 
 namespace JALBEREX.UZ.Tests {
     /// <summary>
-    /// Each test starts as a fresh program would: an empty data folder inside an empty working
+    /// Each test starts as a fresh program would: no data folder yet inside an empty working
     /// folder, no saved settings, and the shared device state at its initial values. Message boxes
     /// are answered on a timer, "Yes" where there is one, and recorded as "caption|message".
     /// </summary>
@@ -26,7 +26,7 @@ namespace JALBEREX.UZ.Tests {
         public void SetUp() {
             string work = Path.Combine(Path.GetTempPath(), "lorbetro-" + Guid.NewGuid().ToString("N"));
             dir = Path.Combine(work, "data") + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(dir);
+            Directory.CreateDirectory(work);
             Environment.CurrentDirectory = work;
             ResetDeviceState();
             DefValConn.AppDefPath = dir;
@@ -94,6 +94,7 @@ namespace JALBEREX.UZ.Tests {
         }
 
         protected void WriteDevices(params string[] lines) {
+            Directory.CreateDirectory(dir);
             File.WriteAllLines(DefValConn.DefaultDevicePath, lines);
         }
     }
