@@ -9,9 +9,10 @@ namespace JALBEREX.UZ {
             InitializeComponent();
         }
 
-        /* Main makes btnSaveEdits visible before showing the form for editing */
+        /* Main makes btnSaveEdits visible before showing the form for editing; a device is added only through Main's limit check */
         private void AddDevice_Load(object sender, EventArgs e) {
             if (btnSaveEdits.Visible) {
+                btnAddDevice.Visible = false;
                 txtDeviceName.Text = ExtraDeviceData.DeviceNameInfo;
                 txtDeviceIp.Text = ExtraDeviceData.DeviceIpAddress;
                 checkDownloadPath.Checked = ExtraDeviceData.DownloadPathChekcedStatus == 1;

@@ -47,6 +47,7 @@ namespace JALBEREX.UZ.Tests {
             List(main).Items[0].Selected = true;
             Click(main, "btnEdit");
             AddDevice form = OpenedForm();
+            Assert.IsFalse(Find<Button>(form, "btnAddDevice").Visible);
             Assert.AreEqual("10.0.0.5", Find<TextBox>(form, "txtDeviceIp").Text);
             Assert.IsTrue(Find<CheckBox>(form, "checkDownloadPath").Checked);
             Assert.AreEqual("plu.txt", Find<TextBox>(form, "txtDownloadPath").Text);
