@@ -251,6 +251,7 @@ namespace JALBEREX.UZ {
                     // Scales are cleared one at a time. A connection failure returns at once, so
                     // scales checked earlier are already cleared, later ones are not touched, and
                     // no summary is shown.
+                    bool cleared = true;
                     for (int i = 0; i < listAllDevices.CheckedItems.Count; i++) {
                         ListViewItem itm = listAllDevices.CheckedItems[i];
                         string getValue = itm.SubItems[2].Text;
@@ -266,13 +267,16 @@ namespace JALBEREX.UZ {
                             return;
                         }
                         /* Очистить данных с весов */
-                        if (uDefine.rtsdrv.rtscaleClearPLUData() == 0) {
+                        if (uDefine.rtsdrv.rtscaleClearPLUData() != 0) {
+                            cleared = false;
                         }
                         uDefine.rtsdrv.rtscaleDisConnectEx(strIP1);
                     }
-                    // In this branch the message does not depend on rtscaleClearPLUData's result.
-                    // In the single-scale branch it appears only when the result is 0.
-                    MessageBox.Show("Очистить успешно завершено");
+                    // As in the single-scale branch, the message appears only when every scale
+                    // was cleared.
+                    if (cleared) {
+                        MessageBox.Show("Очистить успешно завершено");
+                    }
                 } else {
                     int nRet;
                     string strCardNo = "";
@@ -294,16 +298,16 @@ namespace JALBEREX.UZ {
         }
 
         private void btnOk_Click(object sender, EventArgs e) {
+            // Both boxes are parsed before the key is opened, so a non-numeric entry throws with
+            // nothing saved. MaxLength 2 limits both boxes to two characters.
+            ExtraDeviceData.BarCodeTypeKg = int.Parse(txtKg.Text);
+            ExtraDeviceData.BarCodeTypeSht = int.Parse(txtSht.Text);
+
             // CreateSubKey opens the key if it exists, so saving twice overwrites the values.
             RegistryKey registryKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\MX_LORBETRO_SETTINGS");
 
-            // The raw text is stored before parsing, so a non-numeric entry is saved and then
-            // throws at int.Parse. MaxLength 2 limits both boxes to two characters.
             registryKey.SetValue("LORBETRO_BARCODE_TYPE_UNIT", txtSht.Text);
             registryKey.SetValue("LORBETRO_BARCODE_TYPE_KG", txtKg.Text);
-
-            ExtraDeviceData.BarCodeTypeKg = int.Parse(txtKg.Text);
-            ExtraDeviceData.BarCodeTypeSht = int.Parse(txtSht.Text);
 
             if (checkFileReport.Checked) {
                 registryKey.SetValue("CHECK_REPORT_FILE", checkFileReport.Checked ? true : false);
@@ -316,10 +320,15 @@ namespace JALBEREX.UZ {
             }
 
             // The Run value holds the executable path, so Windows starts the tool at logon. It is
-            // only ever added here.
+            // added when the box is checked and removed when it is not.
             if (checkAutoUpload.Checked) {
                 RegistryKey OurKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
                 OurKey.SetValue("LORBETRO_AUTO_RUN", Application.ExecutablePath.ToString());
+                OurKey.Close();
+            } else {
+                using (RegistryKey OurKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run")) {
+                    OurKey.DeleteValue("LORBETRO_AUTO_RUN", false);
+                }
             }
             MessageBox.Show("Настройки успешно сохранены");
             registryKey.Close();

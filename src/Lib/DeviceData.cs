@@ -84,11 +84,11 @@ namespace JALBEREX.UZ.Lib
                 string DeviceIpAddress = DeviceIP;
 
                 // Finds the device by its whole stored line in ExtraDeviceData.DeivceFullInfo, so
-                // that property must hold the selected line exactly. Every occurrence of that text
-                // in the file is replaced.
-                var lines = File.ReadAllText(DefValConn.DefaultDevicePath);
-                lines = lines.Replace(ExtraDeviceData.DeivceFullInfo, String.Format("{0}|{1}|{2}|{3}", DeviceNameInfo, DeviceIpAddress, AutoUploadPath, DownloadPath));
-                File.WriteAllText(DefValConn.DefaultDevicePath, lines);
+                // that property must hold the selected line exactly. Only a whole line equal to it
+                // is replaced; with none (or nothing selected) the index is -1 and the edit fails.
+                var lines = File.ReadAllLines(DefValConn.DefaultDevicePath);
+                lines[Array.IndexOf(lines, ExtraDeviceData.DeivceFullInfo)] = String.Format("{0}|{1}|{2}|{3}", DeviceNameInfo, DeviceIpAddress, AutoUploadPath, DownloadPath);
+                File.WriteAllLines(DefValConn.DefaultDevicePath, lines);
 
                 // Message
                 string msg = "Устройство успешно изменено";
