@@ -1,7 +1,8 @@
 // Stand-in for the scale maker's driver (uDefine.rtsdrv) and the label scale behind it: neither a
 // driver nor a scale can be had here. It opens no socket. The connected scale's memory is the text
 // file scale_<IP>.txt in the working folder: one line per PLU record, its fields joined by '|'
-// and kept by LFCode, and one line per hotkey page, "hotkey <page>: <codes>".
+// and kept by LFCode, and one line per hotkey page, "hotkey <page>: <codes>". Like a scale, it
+// refuses a whole cluster that holds a PLU number (LFCode) below 1.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -57,7 +58,7 @@ namespace uDefine
 
         public static int rtscaleTransferPLUCluster(PLU[] plus)
         {
-            if (connectedIp == null)
+            if (connectedIp == null || plus.Any(p => p.LFCode < 1))
                 return -1;
             foreach (var p in plus)
             {

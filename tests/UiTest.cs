@@ -34,6 +34,7 @@ namespace JALBEREX.UZ.Tests {
             DefValConn.DefaultDeviceLogPath = dir + "Device_logs";
             DefValConn.DefaultDeviceReportPath = dir + "Device_Reports.txt";
             Registry.CurrentUser.DeleteSubKeyTree(SettingsKey, false);
+            boxes.Clear();
             answerer = new System.Windows.Forms.Timer { Interval = 50 };
             answerer.Tick += AnswerBoxes;
             answerer.Start();

@@ -28,8 +28,8 @@ namespace JALBEREX.UZ.Lib
             }
             if (uDefine.rtsdrv.rtscaleTransferHotkey(code, 1) != 0)
                 return false;
-            // Only the first 56 entries are rewritten, so slots 56–83 still hold the page 1 values
-            // 10141–10168 when page 2 is sent.
+            // Page 2 holds the last 56 codes; its slots 56–83 are left empty (0).
+            code = new int[84];
             for (int i = 0; i != 56; i++)
             {
                 code[i] = 10169 + i;
@@ -76,16 +76,15 @@ namespace JALBEREX.UZ.Lib
                         p[j].Account = 0;
                     }
                     uDefine.rtsdrv.rtscaleTransferPLUCluster(p);
-                    if (uDefine.rtsdrv.rtscaleTransferPLUCluster(p) == 0)
-                        MessageBox.Show("Все загружено");
+                    if (uDefine.rtsdrv.rtscaleTransferPLUCluster(p) != 0)
+                    {
+                        MessageBox.Show("Не удалось");
+                        return;
+                    }
                 }
-                // The scale is disconnected only when all hotkey pages were accepted. On failure
-                // the connection stays open.
+                MessageBox.Show("Все загружено");
                 if (SendHotKey())
                 {
-
-                    //Disconnect the device
-                    DeviceConnection.DisconnectScale(ExtraDeviceData.DeviceIpAddress);
                     MessageBox.Show("Все успешно загружены");
                 }
                 else
@@ -94,6 +93,12 @@ namespace JALBEREX.UZ.Lib
             catch (Exception d)
             {
                 MessageBox.Show(String.Format("Не удалось: {0}", d.Message));
+            }
+            finally
+            {
+                // The scale is disconnected whether the upload succeeded or not.
+                //Disconnect the device
+                DeviceConnection.DisconnectScale(ExtraDeviceData.DeviceIpAddress);
             }
         }
 
@@ -107,7 +112,7 @@ namespace JALBEREX.UZ.Lib
             try
             {
 
-
+                bool loaded = false;
                 var PFine = DeviceURL;
 
                 if (File.Exists(PFine))
@@ -384,29 +389,26 @@ namespace JALBEREX.UZ.Lib
 
                                 }
 
-                                // The loop moves on to the next cluster whatever this call
-                                // returns.
-                                if (uDefine.rtsdrv.rtscaleTransferPLUCluster(gg) == 0)
+                                // A cluster the scale refuses ends the upload as failed.
+                                if (uDefine.rtsdrv.rtscaleTransferPLUCluster(gg) != 0)
                                 {
-
+                                    MessageBox.Show("Не удалось");
+                                    return 0;
                                 }
                                     
                             }
                         }
 
                         MessageBox.Show("Все загружено");
+                        loaded = true;
                     }
 
 
                 }
-                // Reached even when the file is missing or has no usable lines, so the hotkeys are
-                // sent in every case that does not throw.
-                if (SendHotKey())
+                // Sent only after the records, so a missing file or one with no usable lines fails
+                // here.
+                if (loaded && SendHotKey())
                 {
-
-                    //Disconnect the device
-                    DeviceConnection.DisconnectScale(ExtraDeviceData.DeviceIpAddress);
-                    
                     MessageBox.Show("Все успешно загружены");
                 }
                 else
@@ -420,6 +422,12 @@ namespace JALBEREX.UZ.Lib
                 // Shows the short message and the full exception text, including the stack trace.
                 MessageBox.Show("Не удалось: \n '"+ e.Message+"', \n '"+ e.ToString()+"'");
             }
+            finally
+            {
+                // The scale is disconnected whether the upload succeeded or not.
+                //Disconnect the device
+                DeviceConnection.DisconnectScale(ExtraDeviceData.DeviceIpAddress);
+            }
             return 0;
         }
 
@@ -431,6 +439,7 @@ namespace JALBEREX.UZ.Lib
             //Path to txt file 
             try
             {
+                bool loaded = false;
                 var PFine = DeviceURL;
 
                 if (File.Exists(PFine))
@@ -676,38 +685,41 @@ namespace JALBEREX.UZ.Lib
 
                                 }
 
-                                if (uDefine.rtsdrv.rtscaleTransferPLUCluster(gg) == 0)
+                                if (uDefine.rtsdrv.rtscaleTransferPLUCluster(gg) != 0)
                                 {
-
+                                    DeviceData.SaveReportPLU("Не удалось");
+                                    return 0;
                                 }
 
                             }
                         }
 
-                        // Logged only when the file existed and had at least one non-blank line.
+                        // Logged only when the file existed, had at least one non-blank line and
+                        // every cluster was accepted.
                         DeviceData.SaveReportPLU("Все загружено");
+                        loaded = true;
                     }
 
 
                 }
-                // A successful hotkey transfer disconnects the scale without writing a report
-                // line; only failure is logged.
-                if (SendHotKey())
+                // A successful hotkey transfer writes no report line; a missing or empty file and
+                // a failed transfer are logged.
+                if (loaded && SendHotKey())
                 {
-
-                    //Disconnect the device
-                    DeviceConnection.DisconnectScale(ExtraDeviceData.DeviceIpAddress);
-
-                   
                 }
                 else
-                    DeviceData.SaveReportPLU("Не удалос");
+                    DeviceData.SaveReportPLU("Не удалось");
 
             }
 
             catch (Exception e)
             {
                 DeviceData.SaveReportPLU("Не удалось: \n '" + e.Message + "', \n '" + e.ToString() + "'");
+            }
+            finally
+            {
+                //Disconnect the device
+                DeviceConnection.DisconnectScale(ExtraDeviceData.DeviceIpAddress);
             }
             return 0;
         }
