@@ -15,8 +15,8 @@ namespace JALBEREX.UZ {
                 btnAddDevice.Visible = false;
                 txtDeviceName.Text = ExtraDeviceData.DeviceNameInfo;
                 txtDeviceIp.Text = ExtraDeviceData.DeviceIpAddress;
-                checkDownloadPath.Checked = ExtraDeviceData.DownloadPathChekcedStatus == 1;
-                txtDownloadPath.Text = ExtraDeviceData.DownloadPathChekcedStatusUrl;
+                checkDownloadPath.Checked = ExtraDeviceData.DownloadPathCheckedStatus == 1;
+                txtDownloadPath.Text = ExtraDeviceData.DownloadPathCheckedStatusUrl;
             }
         }
 

@@ -200,7 +200,7 @@ namespace JALBEREX.UZ {
         }
 
         private void btnEdit_Click(object sender, EventArgs e) {
-            string getListItem = ExtraDeviceData.DeivceFullInfo;
+            string getListItem = ExtraDeviceData.DeviceFullInfo;
             AddDevice editDevice = new AddDevice();
             editDevice.btnSaveEdits.Visible = true;
             editDevice.Show(this);
@@ -219,16 +219,16 @@ namespace JALBEREX.UZ {
 
                 ExtraDeviceData.DeviceNameInfo = itemName;
                 ExtraDeviceData.DeviceIpAddress = itemIp;
-                ExtraDeviceData.DownloadPathChekcedStatus = itemStatus;
-                ExtraDeviceData.DownloadPathChekcedStatusUrl = itemUrl;
+                ExtraDeviceData.DownloadPathCheckedStatus = itemStatus;
+                ExtraDeviceData.DownloadPathCheckedStatusUrl = itemUrl;
                 // This rebuilds the same pipe-separated layout as a line of the device file.
-                ExtraDeviceData.DeivceFullInfo = string.Format("{0}|{1}|{2}|{3}", itemName, itemIp, itemStatus, itemUrl);
+                ExtraDeviceData.DeviceFullInfo = string.Format("{0}|{1}|{2}|{3}", itemName, itemIp, itemStatus, itemUrl);
             }
         }
 
         private void btnUpload_Click(object sender, EventArgs e) {
             string selectedDevice = ExtraDeviceData.DeviceIpAddress;
-            string selectedPathUrl = ExtraDeviceData.DownloadPathChekcedStatusUrl;
+            string selectedPathUrl = ExtraDeviceData.DownloadPathCheckedStatusUrl;
 
             if (DeviceConnection.ConnectScale(selectedDevice)) {
                 DownloadData.UploadDataToPlu(selectedPathUrl);

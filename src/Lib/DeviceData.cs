@@ -83,11 +83,11 @@ namespace JALBEREX.UZ.Lib
                 string DeviceNameInfo = DeviceName;
                 string DeviceIpAddress = DeviceIP;
 
-                // Finds the device by its whole stored line in ExtraDeviceData.DeivceFullInfo, so
+                // Finds the device by its whole stored line in ExtraDeviceData.DeviceFullInfo, so
                 // that property must hold the selected line exactly. Only a whole line equal to it
                 // is replaced; with none (or nothing selected) the index is -1 and the edit fails.
                 var lines = File.ReadAllLines(DefValConn.DefaultDevicePath);
-                lines[Array.IndexOf(lines, ExtraDeviceData.DeivceFullInfo)] = String.Format("{0}|{1}|{2}|{3}", DeviceNameInfo, DeviceIpAddress, AutoUploadPath, DownloadPath);
+                lines[Array.IndexOf(lines, ExtraDeviceData.DeviceFullInfo)] = String.Format("{0}|{1}|{2}|{3}", DeviceNameInfo, DeviceIpAddress, AutoUploadPath, DownloadPath);
                 File.WriteAllLines(DefValConn.DefaultDevicePath, lines);
 
                 // Message
@@ -113,7 +113,7 @@ namespace JALBEREX.UZ.Lib
                 // Lines are trimmed before comparing, so surrounding spaces in the file still
                 // match. Every line equal to the selected device is dropped, not just the first.
                 string[] lines = File.ReadAllLines(filePath).Where(line =>
-                   line.Trim() != ExtraDeviceData.DeivceFullInfo) // do it right away,
+                   line.Trim() != ExtraDeviceData.DeviceFullInfo) // do it right away,
                    .ToArray(); // avoid consecutive Linq expressions :)
                 File.WriteAllLines(filePath, lines);
 

@@ -19,15 +19,15 @@ namespace JALBEREX.UZ.Lib
 
         public static string DeviceIpAddress { get; set; }
 
-        public static int DownloadPathChekcedStatus { get; set; }
+        public static int DownloadPathCheckedStatus { get; set; }
 
-        public static string DownloadPathChekcedStatusUrl { get; set; }
+        public static string DownloadPathCheckedStatusUrl { get; set; }
 
         /// <summary>
         /// Must hold the selected device's stored line exactly, because edit and remove match on
         /// this text.
         /// </summary>
-        public static string DeivceFullInfo { get; set; }
+        public static string DeviceFullInfo { get; set; }
 
         public static string ReportFilePathInfo { get; set; }
 
