@@ -313,7 +313,7 @@ namespace JALBEREX.UZ {
                 registryKey.SetValue("CHECK_REPORT_FILE", checkFileReport.Checked ? true : false);
                 registryKey.SetValue("CHECK_REPORT_FILE_PATH", txtFileReport.Text);
                 ExtraDeviceData.ReportFilePathInfo = txtFileReport.Text;
-                DeviceData.CreateReportFilder(txtFileReport.Text);
+                DeviceData.CreateReportFile(txtFileReport.Text);
             } else {
                 registryKey.SetValue("CHECK_REPORT_FILE", checkFileReport.Checked ? true : false);
                 registryKey.SetValue("CHECK_REPORT_FILE_PATH", "");

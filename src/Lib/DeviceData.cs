@@ -14,7 +14,7 @@ namespace JALBEREX.UZ.Lib
     class DeviceData
     {
         //Create New Device
-        public static void CreateNewData(string DeviceName, string DeviceIP, int AutoUploadPath, string DownloadPath)
+        public static void CreateNewData(string DeviceName, string DeviceIP, int AutoUploadStatus, string DownloadPath)
         {
             // Both branches write the same line; only the way the file is opened differs.
             if (!File.Exists(DefValConn.DefaultDevicePath))
@@ -24,26 +24,23 @@ namespace JALBEREX.UZ.Lib
                 {
                     using (StreamWriter logger = File.CreateText(DefValConn.DefaultDevicePath))
                     {
-                        //take a value from user GUI
-                        string DeviceNameInfo = DeviceName;
-                        string DeviceIpAddress = DeviceIP;
-                        // Line format is Name|IP|AutoUploadPath|DownloadPath, with the flag
+                        // Line format is Name|IP|AutoUploadStatus|DownloadPath, with the flag
                         // written as an integer. Edit and remove later match this exact text.
-                        logger.WriteLine("{0}|{1}|{2}|{3}", DeviceNameInfo, DeviceIpAddress, AutoUploadPath, DownloadPath);
+                        logger.WriteLine("{0}|{1}|{2}|{3}", DeviceName, DeviceIP, AutoUploadStatus, DownloadPath);
                         logger.Close();
 
                         // Messaage
                         string msg = "Устройство успешно добавлено";
-                        var icon = "Успешно";
-                        MessageBox.Show(msg, icon);
+                        var caption = "Успешно";
+                        MessageBox.Show(msg, caption);
                     }
                 }
 
                 catch(Exception e)
                 {
-                    string msg = e.Message.ToString();
-                    var icon = "Предупреждение";
-                    MessageBox.Show(msg, icon);
+                    string msg = e.Message;
+                    var caption = "Предупреждение";
+                    MessageBox.Show(msg, caption);
                 }
             }
             else
@@ -53,53 +50,47 @@ namespace JALBEREX.UZ.Lib
 
                     using (StreamWriter logger = File.AppendText(DefValConn.DefaultDevicePath))
                     {
-                        //take a value from user GUI
-                        string DeviceNameInfo = DeviceName;
-                        string DeviceIpAddress = DeviceIP;
-                        logger.WriteLine("{0}|{1}|{2}|{3}", DeviceNameInfo, DeviceIpAddress, AutoUploadPath, DownloadPath);
+                        logger.WriteLine("{0}|{1}|{2}|{3}", DeviceName, DeviceIP, AutoUploadStatus, DownloadPath);
                         logger.Close();
 
                         // Messaage
                         string msg = "Устройство успешно добавлено";
-                        var icon = "Успешно";
-                        MessageBox.Show(msg, icon);
+                        var caption = "Успешно";
+                        MessageBox.Show(msg, caption);
                     }
 
                 }
                 catch(Exception e)
                 {
-                    string msg = e.Message.ToString();
-                    var icon = "Предупреждение";
-                    MessageBox.Show(msg, icon);
+                    string msg = e.Message;
+                    var caption = "Предупреждение";
+                    MessageBox.Show(msg, caption);
                 }
             }
         }
 
         //Update Edited Info about device 
-        public static void SaveEditedDeviceInfo(string DeviceName, string DeviceIP, int AutoUploadPath, string DownloadPath)
+        public static void SaveEditedDeviceInfo(string DeviceName, string DeviceIP, int AutoUploadStatus, string DownloadPath)
         {
             try
             {
-                string DeviceNameInfo = DeviceName;
-                string DeviceIpAddress = DeviceIP;
-
                 // Finds the device by its whole stored line in ExtraDeviceData.DeviceFullInfo, so
                 // that property must hold the selected line exactly. Only a whole line equal to it
                 // is replaced; with none (or nothing selected) the index is -1 and the edit fails.
                 var lines = File.ReadAllLines(DefValConn.DefaultDevicePath);
-                lines[Array.IndexOf(lines, ExtraDeviceData.DeviceFullInfo)] = String.Format("{0}|{1}|{2}|{3}", DeviceNameInfo, DeviceIpAddress, AutoUploadPath, DownloadPath);
+                lines[Array.IndexOf(lines, ExtraDeviceData.DeviceFullInfo)] = String.Format("{0}|{1}|{2}|{3}", DeviceName, DeviceIP, AutoUploadStatus, DownloadPath);
                 File.WriteAllLines(DefValConn.DefaultDevicePath, lines);
 
                 // Message
                 string msg = "Устройство успешно изменено";
-                var icon = "Успешно";
-                MessageBox.Show(msg, icon);
+                var caption = "Успешно";
+                MessageBox.Show(msg, caption);
             }
             catch(Exception e)
             {
-                string msg = e.Message.ToString();
-                var icon = "Предупреждение";
-                MessageBox.Show(msg, icon);
+                string msg = e.Message;
+                var caption = "Предупреждение";
+                MessageBox.Show(msg, caption);
             }
         }
 
@@ -119,19 +110,19 @@ namespace JALBEREX.UZ.Lib
 
                 // Message
                 string msg = "Устройство успешно изменено";
-                var icon = "Успешно";
-                MessageBox.Show(msg, icon);
+                var caption = "Успешно";
+                MessageBox.Show(msg, caption);
             }
             catch(Exception e)
             {
-                string msg = e.Message.ToString();
-                var icon = "Предупреждение";
-                MessageBox.Show(msg, icon);
+                string msg = e.Message;
+                var caption = "Предупреждение";
+                MessageBox.Show(msg, caption);
             }
         }
 
         //Createing report file in dnamically for save all plu success or fail infos
-        public static void CreateReportFilder(string path)
+        public static void CreateReportFile(string path)
         {
             // path is joined without a separator, so it must be a bare file name; AppDefPath
             // already ends with a backslash.
@@ -150,16 +141,16 @@ namespace JALBEREX.UZ.Lib
 
                         // Messaage
                         string msg = "успешно добавлено";
-                        var icon = "Успешно";
-                        MessageBox.Show(msg, icon);
+                        var caption = "Успешно";
+                        MessageBox.Show(msg, caption);
                     }
                 }
 
                 catch(Exception e)
                 {
-                    string msg = e.Message.ToString();
-                    var icon = "Предупреждение";
-                    MessageBox.Show(msg, icon);
+                    string msg = e.Message;
+                    var caption = "Предупреждение";
+                    MessageBox.Show(msg, caption);
                 }
             }
 
@@ -168,7 +159,7 @@ namespace JALBEREX.UZ.Lib
         //Save file report
         public static void SaveReportPLU(string msg)
         {
-            // ReportFilePathInfo must be set before the first call. Like CreateReportFilder and the
+            // ReportFilePathInfo must be set before the first call. Like CreateReportFile and the
             // journal, it is a name inside AppDefPath; each message becomes one appended line.
             string filePath = DefValConn.AppDefPath + ExtraDeviceData.ReportFilePathInfo;
 
@@ -188,7 +179,7 @@ namespace JALBEREX.UZ.Lib
                 string MyFilePath = DefValConn.DefaultDeviceLogPath;
                 using (StreamWriter logger = File.AppendText(MyFilePath))
                 {
-                    logger.WriteLine("Error: {0}", e.Message.ToString());
+                    logger.WriteLine("Error: {0}", e.Message);
                     logger.Close();
                 }
             }
