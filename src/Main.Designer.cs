@@ -12,7 +12,7 @@ namespace JALBEREX.UZ {
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
-            this.btnApply = new System.Windows.Forms.Button();
+            this.btnExit = new System.Windows.Forms.Button();
             this.btnUploadAll = new System.Windows.Forms.Button();
             this.btnUpdateAll = new System.Windows.Forms.Button();
             this.btnUpload = new System.Windows.Forms.Button();
@@ -77,15 +77,15 @@ namespace JALBEREX.UZ {
             this.tabListWeight.SuspendLayout();
             this.SuspendLayout();
             // 
-            // btnApply
+            // btnExit
             // 
-            this.btnApply.Location = new System.Drawing.Point(496, 11);
-            this.btnApply.Name = "btnApply";
-            this.btnApply.Size = new System.Drawing.Size(75, 23);
-            this.btnApply.TabIndex = 19;
-            this.btnApply.Text = "Выход";
-            this.btnApply.UseVisualStyleBackColor = true;
-            this.btnApply.Click += new System.EventHandler(this.btnApply_Click);
+            this.btnExit.Location = new System.Drawing.Point(496, 11);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(75, 23);
+            this.btnExit.TabIndex = 19;
+            this.btnExit.Text = "Выход";
+            this.btnExit.UseVisualStyleBackColor = true;
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // btnUploadAll
             // 
@@ -294,7 +294,7 @@ namespace JALBEREX.UZ {
             this.panel1.Controls.Add(this.btnRefreshAllDevice);
             this.panel1.Controls.Add(this.btnOk);
             this.panel1.Controls.Add(this.btnCancel);
-            this.panel1.Controls.Add(this.btnApply);
+            this.panel1.Controls.Add(this.btnExit);
             this.panel1.Controls.Add(this.btnHelp);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel1.Location = new System.Drawing.Point(0, 318);
@@ -665,7 +665,7 @@ namespace JALBEREX.UZ {
 
         }
 
-        private System.Windows.Forms.Button btnApply;
+        private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Button btnUploadAll;
         private System.Windows.Forms.Button btnUpdateAll;
         private System.Windows.Forms.Button btnUpload;

@@ -20,11 +20,11 @@ namespace JALBEREX.UZ {
             // and a Windows shutdown carry other reasons, so those still close the form.
             if (e.CloseReason == CloseReason.UserClosing) {
                 e.Cancel = true;
-                workRecords();
+                HideToTray();
             }
         }
 
-        private void workRecords() {
+        private void HideToTray() {
             // Hiding keeps the form, its timer and the device list alive while the tray icon is
             // shown.
             this.Hide();
@@ -46,15 +46,14 @@ namespace JALBEREX.UZ {
                         // The count is the one-based display number. CurrentDeviceList starts at 0
                         // above, so a missing or empty file counts no devices.
                         count++;
-                        string getLine = s.ToString();
-                        string[] deviceConnectionProtocol = getLine.Split('|');
+                        string[] deviceFields = s.Split('|');
 
                         string[] lstDevices = new string[] {
                            count.ToString(),
-                           deviceConnectionProtocol[0],
-                           deviceConnectionProtocol[1],
-                           deviceConnectionProtocol[2],
-                           deviceConnectionProtocol[3]
+                           deviceFields[0],
+                           deviceFields[1],
+                           deviceFields[2],
+                           deviceFields[3]
                         };
                         ListViewItem lsData = new ListViewItem(lstDevices);
                         listAllDevices.Items.Add(lsData);
@@ -70,17 +69,14 @@ namespace JALBEREX.UZ {
         public void BulkUploadPLUData() {
             if (File.Exists(DefValConn.DefaultDevicePath)) {
                 using (StreamReader sr = File.OpenText(DefValConn.DefaultDevicePath)) {
-                    int count = 0;
                     String s = "";
                     while ((s = sr.ReadLine()) != null) {
-                        count++;
-                        string getLine = s.ToString();
-                        string[] deviceConnectionProtocol = getLine.Split('|');
+                        string[] deviceFields = s.Split('|');
                         // Only entries whose third field is exactly 1 are uploaded. A non-numeric
                         // field throws and stops the rest of the bulk run.
-                        if (int.Parse(deviceConnectionProtocol[2]) == 1) {
-                            if (DeviceConnection.BulkConnectScale(deviceConnectionProtocol[1].ToString())) {
-                                DownloadData.BulkUploadDataToPlu(deviceConnectionProtocol[3].ToString());
+                        if (int.Parse(deviceFields[2]) == 1) {
+                            if (DeviceConnection.BulkConnectScale(deviceFields[1])) {
+                                DownloadData.BulkUploadDataToPlu(deviceFields[3]);
                             }
                         }
                     }
@@ -99,12 +95,9 @@ namespace JALBEREX.UZ {
                 // than being appended.
                 txtJurnalList.Text = "";
                 using (StreamReader sr = File.OpenText(loadUrlPath)) {
-                    int count = 0;
                     String s = "";
                     while ((s = sr.ReadLine()) != null) {
-                        count++;
-                        string getLine = s.ToString();
-                        txtJurnalList.Text += getLine + "\n";
+                        txtJurnalList.Text += s + "\n";
                     }
                 }
             }
@@ -200,7 +193,6 @@ namespace JALBEREX.UZ {
         }
 
         private void btnEdit_Click(object sender, EventArgs e) {
-            string getListItem = ExtraDeviceData.DeviceFullInfo;
             AddDevice editDevice = new AddDevice();
             editDevice.btnSaveEdits.Visible = true;
             editDevice.Show(this);
@@ -310,12 +302,12 @@ namespace JALBEREX.UZ {
             registryKey.SetValue("LORBETRO_BARCODE_TYPE_KG", txtKg.Text);
 
             if (checkFileReport.Checked) {
-                registryKey.SetValue("CHECK_REPORT_FILE", checkFileReport.Checked ? true : false);
+                registryKey.SetValue("CHECK_REPORT_FILE", checkFileReport.Checked);
                 registryKey.SetValue("CHECK_REPORT_FILE_PATH", txtFileReport.Text);
                 ExtraDeviceData.ReportFilePathInfo = txtFileReport.Text;
                 DeviceData.CreateReportFile(txtFileReport.Text);
             } else {
-                registryKey.SetValue("CHECK_REPORT_FILE", checkFileReport.Checked ? true : false);
+                registryKey.SetValue("CHECK_REPORT_FILE", checkFileReport.Checked);
                 registryKey.SetValue("CHECK_REPORT_FILE_PATH", "");
             }
 
@@ -323,7 +315,7 @@ namespace JALBEREX.UZ {
             // added when the box is checked and removed when it is not.
             if (checkAutoUpload.Checked) {
                 RegistryKey OurKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-                OurKey.SetValue("LORBETRO_AUTO_RUN", Application.ExecutablePath.ToString());
+                OurKey.SetValue("LORBETRO_AUTO_RUN", Application.ExecutablePath);
                 OurKey.Close();
             } else {
                 using (RegistryKey OurKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run")) {
@@ -384,7 +376,7 @@ namespace JALBEREX.UZ {
             LorbetroTray.Visible = false;
         }
 
-        private void btnApply_Click(object sender, EventArgs e) {
+        private void btnExit_Click(object sender, EventArgs e) {
             Application.Exit();
         }
 

@@ -41,7 +41,7 @@ namespace JALBEREX.UZ.Tests {
             Assert.IsTrue(main.Visible);
             Assert.IsFalse(main.LorbetroTray.Visible);
 
-            Click(main, "btnApply");
+            Click(main, "btnExit");
             Assert.IsTrue(main.IsDisposed);
         }
 
