@@ -113,42 +113,41 @@ namespace JALBEREX.UZ.Lib
             {
 
                 bool loaded = false;
-                var PFine = DeviceURL;
 
-                if (File.Exists(PFine))
+                if (File.Exists(DeviceURL))
                 {
                     // Blank and whitespace-only lines are removed before counting, so they never
                     // take a slot.
-                    var text = FileHelper.ReadAllLines(PFine).Where(x => !x.IsNullOrWhiteSpace()).ToList();
+                    var text = FileHelper.ReadAllLines(DeviceURL).Where(x => !x.IsNullOrWhiteSpace()).ToList();
 
                     // Cluster count rounds up. For example, 9 lines give 9/4 = 2, plus 1 for the
                     // remainder, so 3 clusters.
-                    var Lpage = (text.Count()) / 4;
+                    var clusterCount = (text.Count()) / 4;
 
                     if (text.Count() % 4 != 0)
                     {
-                        Lpage += 1;
+                        clusterCount += 1;
                     }
 
-                    int LLine = 0;
+                    int lineIndex = 0;
 
                     if (text.Count() >= 1)
                     {
-                        if (LLine < text.Count())
+                        if (lineIndex < text.Count())
 
                         {
-                            for (int p = 0; p < Lpage; p++)
+                            for (int p = 0; p < clusterCount; p++)
                             {
                                 var gg = new uDefine.PLU[4];
 
                                 for (int i = 0; i < 4; i++)
                                 {
-                                    if (LLine >= text.Count())
+                                    if (lineIndex >= text.Count())
                                     {
-                                        LLine--;
+                                        lineIndex--;
                                     }
                                    
-                                    var result = text[LLine].ToString();
+                                    var result = text[lineIndex];
                                     // A line that splits into at least four tab fields is read as
                                     // the tab layout; any other line is read as the semicolon
                                     // layout. The tab layout is read up to index 20, so a tab line
@@ -301,7 +300,7 @@ namespace JALBEREX.UZ.Lib
                                             gg[i].Account = 0;
                                         }
 
-                                        LLine++;
+                                        lineIndex++;
                                     }
                                     else
                                     {
@@ -384,7 +383,7 @@ namespace JALBEREX.UZ.Lib
                                             gg[i].Message1 = 0;
                                         }
 
-                                        LLine++;
+                                        lineIndex++;
                                     }   
 
                                 }
@@ -440,38 +439,37 @@ namespace JALBEREX.UZ.Lib
             try
             {
                 bool loaded = false;
-                var PFine = DeviceURL;
 
-                if (File.Exists(PFine))
+                if (File.Exists(DeviceURL))
                 {
-                    var text = FileHelper.ReadAllLines(PFine).Where(x => !x.IsNullOrWhiteSpace()).ToList();
+                    var text = FileHelper.ReadAllLines(DeviceURL).Where(x => !x.IsNullOrWhiteSpace()).ToList();
 
-                    var Lpage = (text.Count()) / 4;
+                    var clusterCount = (text.Count()) / 4;
 
                     if (text.Count() % 4 != 0)
                     {
-                        Lpage += 1;
+                        clusterCount += 1;
                     }
 
-                    int LLine = 0;
+                    int lineIndex = 0;
 
                     if (text.Count() >= 1)
                     {
-                        if (LLine < text.Count())
+                        if (lineIndex < text.Count())
                         {
 
-                            for (int p = 0; p < Lpage; p++)
+                            for (int p = 0; p < clusterCount; p++)
                             {
                                 var gg = new uDefine.PLU[4];
 
                                 for (int i = 0; i < 4; i++)
                                 {
-                                    if (LLine >= text.Count())
+                                    if (lineIndex >= text.Count())
                                     {
-                                        LLine--;
+                                        lineIndex--;
                                     }
 
-                                    var result = text[LLine].ToString();
+                                    var result = text[lineIndex];
                                     if (result.Split('\t').Length >= 4)
                                     {
  
@@ -605,7 +603,7 @@ namespace JALBEREX.UZ.Lib
                                             gg[i].Account = 0;
                                         }
 
-                                        LLine++;
+                                        lineIndex++;
 
 
                                     }
@@ -680,7 +678,7 @@ namespace JALBEREX.UZ.Lib
                                             gg[i].Message1 = 0;
                                         }
 
-                                        LLine++;
+                                        lineIndex++;
                                     }
 
                                 }
