@@ -11,9 +11,9 @@ namespace JALBEREX.UZ.Conn
         /// Every default path is built from this folder. It ends with a backslash, so file names
         /// are appended directly.
         /// </summary>
-        private static string dfp = @"C:\LORBETRO_Data\";
+        private static string dataFolder = @"C:\LORBETRO_Data\";
 
-        public static string AppDefPath { get; set; } = dfp;
+        public static string AppDefPath { get; set; } = dataFolder;
 
         #endregion
 
@@ -21,11 +21,11 @@ namespace JALBEREX.UZ.Conn
 
 
 
-        public static string DefaultDevicePath { get; set; } = dfp + "devices.txt";
+        public static string DefaultDevicePath { get; set; } = dataFolder + "devices.txt";
 
-        public static string DefaultDeviceLogPath { get; set; } = dfp + "Device_logs";
+        public static string DefaultDeviceLogPath { get; set; } = dataFolder + "Device_logs";
 
-        public static string DefaultDeviceReportPath { get; set; } = dfp + "Device_Reports.txt";
+        public static string DefaultDeviceReportPath { get; set; } = dataFolder + "Device_Reports.txt";
 
         #endregion
     }

@@ -19,9 +19,9 @@ namespace JALBEREX.UZ.Conn
             if (result < 0)
             {
                 string msg = "Что-то пошло не так. Пожалуйста, повторите попытку позже!";
-                var icon = "Ошибка подключения!";
+                var caption = "Ошибка подключения!";
 
-                MessageBox.Show(msg, icon);
+                MessageBox.Show(msg, caption);
                 return false;
             }
             return true;
