@@ -314,12 +314,12 @@ namespace JALBEREX.UZ {
             // The Run value holds the executable path, so Windows starts the tool at logon. It is
             // added when the box is checked and removed when it is not.
             if (checkAutoUpload.Checked) {
-                RegistryKey OurKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-                OurKey.SetValue("LORBETRO_AUTO_RUN", Application.ExecutablePath);
-                OurKey.Close();
+                RegistryKey runKey = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+                runKey.SetValue("LORBETRO_AUTO_RUN", Application.ExecutablePath);
+                runKey.Close();
             } else {
-                using (RegistryKey OurKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run")) {
-                    OurKey.DeleteValue("LORBETRO_AUTO_RUN", false);
+                using (RegistryKey runKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run")) {
+                    runKey.DeleteValue("LORBETRO_AUTO_RUN", false);
                 }
             }
             MessageBox.Show("Настройки успешно сохранены");
